@@ -33,6 +33,8 @@ namespace NorthwindServiceClient
             // With a page size of 20, each load requests one page of twenty customers instead of
             // the whole entity set.
             qdscv.PageSize = 20;
+            // Loads the first page now, and again whenever the sort changes.
+            qdscv.AutoLoad = true;
 
             //Attach to the CollectionChanged event of the View's SortDescriptors collection 
             //so you can reload data when a new SortDescriptor is added.
@@ -45,9 +47,8 @@ namespace NorthwindServiceClient
         /// </summary>
         private void OnSortDescriptorsCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            // Setting AutoLoad here, rather than in the constructor, means no server query is made
-            // until the first change to SortDescriptors. Any add, remove or clear of a sort
-            // descriptor re-enables it, so the data reloads under the new order.
+            // AutoLoad is on from the constructor, so any add, remove or clear of a sort descriptor
+            // reloads the data under the new order; this keeps it on.
             this.qdscv.AutoLoad = true;
         }
 
