@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using NorthwindServiceClient;
 using NorthwindServiceClient.NorthwindService;
 using Telerik.Windows.Data;
 

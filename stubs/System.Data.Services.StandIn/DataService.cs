@@ -50,7 +50,8 @@ namespace System.Data.Services
             HttpListenerResponse response = context.Response;
             try
             {
-                string setName = Uri.UnescapeDataString(context.Request.Url.AbsolutePath.Substring(baseUri.AbsolutePath.Length));
+                string path = context.Request.Url.AbsolutePath;
+                string setName = Uri.UnescapeDataString(path.Substring(Math.Min(baseUri.AbsolutePath.Length, path.Length)));
                 if (setName.EndsWith("()"))
                 {
                     setName = setName.Substring(0, setName.Length - 2);
