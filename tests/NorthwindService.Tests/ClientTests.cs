@@ -13,7 +13,6 @@ namespace NorthwindService.Tests
     public class ClientTests : IDisposable
     {
         private readonly string config = Path.GetTempFileName();
-        private readonly AppDomain clientDomain;
         private readonly ClientProgram client;
 
         /// <summary>
@@ -22,13 +21,15 @@ namespace NorthwindService.Tests
         public ClientTests(NorthwindHostFixture host)
         {
             File.WriteAllText(config, "<configuration><appSettings><add key=\"NorthwindServiceUri\" value=\"" + host.BaseUri + "\" /></appSettings></configuration>");
-            clientDomain = AppDomain.CreateDomain("client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            AppDomain clientDomain = AppDomain.CreateDomain("client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
             client = (ClientProgram)clientDomain.CreateInstanceAndUnwrap(typeof(ClientProgram).Assembly.FullName, typeof(ClientProgram).FullName);
         }
 
+        /// <summary>
+        /// The client's domain stays until the run ends: unloaded under Mono, it can abort its timer thread and hang the run.
+        /// </summary>
         public void Dispose()
         {
-            AppDomain.Unload(clientDomain);
             File.Delete(config);
         }
 
